@@ -1,0 +1,238 @@
+namespace dormitory
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Linq;
+    using System.Windows.Forms;
+
+    public class personInfo : Form
+    {
+        private Button btncancel;
+        private Button btnok;
+        private ComboBox cmbreshte;
+        private DataBaseB db = new DataBaseB();
+        private IContainer components = null;
+        private GroupBox groupBox1;
+        private Label label1;
+        private Label label2;
+        private Label label3;
+        private Label label4;
+        private Label label5;
+        private Label label6;
+        private Label label7;
+        private TextBox txtAddress;
+        private TextBox txtfathername;
+        private TextBox txtiid;
+        private TextBox txtname;
+        private TextBox txtstid;
+        private TextBox txtTel;
+
+        public personInfo()
+        {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Doubles each single quote so a value placed inside a quoted SQL literal cannot end that
+        /// literal early. A null value becomes an empty string.
+        /// </summary>
+        private static string SqlText(string value)
+        {
+            return (value ?? "").Replace("'", "''");
+        }
+
+        private void btncancel_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+
+        private void btnok_Click(object sender, EventArgs e)
+        {
+            long studentId;
+            // Name, ID and student number must be non-empty, and the trimmed student number must
+            // parse as a long. Non-numeric or out-of-range input goes to the else branch.
+            if ((((this.txtiid.Text != "") && (this.txtname.Text != "")) && (this.txtstid.Text != "")) && long.TryParse(this.txtstid.Text.Trim(), out studentId))
+            {
+                // The student number is written unquoted, as the parsed long. Every other field is
+                // a quoted text literal.
+                object[] objArray1 = new object[] {
+                    "insert into person(name,iid,fathername,feild,tel, Address,stdid) values ('", SqlText(this.txtname.Text), "','", SqlText(this.txtiid.Text), "','", SqlText(this.txtfathername.Text), "','", SqlText(this.cmbreshte.Text), "' , '", SqlText(this.txtTel.Text), "' , '", SqlText(this.txtAddress.Text),
+                    "',", studentId, ")"
+                 };
+                this.db.InsertFunc(string.Concat(objArray1));
+                MessageBox.Show("اطلاعات ثبت شد", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                // Fields are cleared only after InsertFunc returns, so an insert that throws
+                // leaves the entries in place.
+                string text2 = "";
+                this.txtTel.Text = text2;
+                this.txtAddress.Text = text2;
+                this.txtname.Text = text2;
+                this.txtiid.Text = text2;
+                this.cmbreshte.Text = text2;
+                this.txtfathername.Text = text2;
+            }
+            else
+            {
+                MessageBox.Show("نام و شماره شناسنامه را وارد نمایید");
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void personInfo_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void InitializeComponent()
+        {
+            this.label1 = new Label();
+            this.label2 = new Label();
+            this.label3 = new Label();
+            this.label4 = new Label();
+            this.txtname = new TextBox();
+            this.txtfathername = new TextBox();
+            this.txtiid = new TextBox();
+            this.groupBox1 = new GroupBox();
+            this.label6 = new Label();
+            this.txtAddress = new TextBox();
+            this.label5 = new Label();
+            this.txtTel = new TextBox();
+            this.cmbreshte = new ComboBox();
+            this.btnok = new Button();
+            this.btncancel = new Button();
+            this.label7 = new Label();
+            this.txtstid = new TextBox();
+            this.groupBox1.SuspendLayout();
+            base.SuspendLayout();
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(0x132, 0x5c);
+            this.label1.Name = "label1";
+            this.label1.Size = new Size(0x61, 13);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "نام و نام خانوادگی:";
+            this.label2.AutoSize = true;
+            this.label2.Location = new Point(0x132, 0x7f);
+            this.label2.Name = "label2";
+            this.label2.Size = new Size(0x2b, 13);
+            this.label2.TabIndex = 1;
+            this.label2.Text = "نام پدر :";
+            this.label3.AutoSize = true;
+            this.label3.Location = new Point(0x132, 0xc3);
+            this.label3.Name = "label3";
+            this.label3.Size = new Size(0x4c, 13);
+            this.label3.TabIndex = 2;
+            this.label3.Text = "رشته تحصیلی :";
+            this.label4.AutoSize = true;
+            this.label4.Location = new Point(0x132, 0xa2);
+            this.label4.Name = "label4";
+            this.label4.Size = new Size(0x59, 13);
+            this.label4.TabIndex = 3;
+            this.label4.Text = "شماره شناسنامه :";
+            this.txtname.Location = new Point(0xa5, 0x59);
+            this.txtname.Name = "txtname";
+            this.txtname.Size = new Size(0x87, 20);
+            this.txtname.TabIndex = 5;
+            this.txtfathername.Location = new Point(0xa5, 0x7e);
+            this.txtfathername.Name = "txtfathername";
+            this.txtfathername.Size = new Size(0x87, 20);
+            this.txtfathername.TabIndex = 6;
+            this.txtiid.Location = new Point(0xa5, 160);
+            this.txtiid.Name = "txtiid";
+            this.txtiid.Size = new Size(0x87, 20);
+            this.txtiid.TabIndex = 7;
+            this.groupBox1.Controls.Add(this.txtstid);
+            this.groupBox1.Controls.Add(this.label7);
+            this.groupBox1.Controls.Add(this.label6);
+            this.groupBox1.Controls.Add(this.txtAddress);
+            this.groupBox1.Controls.Add(this.label5);
+            this.groupBox1.Controls.Add(this.txtTel);
+            this.groupBox1.Controls.Add(this.cmbreshte);
+            this.groupBox1.Controls.Add(this.txtname);
+            this.groupBox1.Controls.Add(this.label1);
+            this.groupBox1.Controls.Add(this.txtiid);
+            this.groupBox1.Controls.Add(this.label2);
+            this.groupBox1.Controls.Add(this.txtfathername);
+            this.groupBox1.Controls.Add(this.label3);
+            this.groupBox1.Controls.Add(this.label4);
+            this.groupBox1.Location = new Point(12, 0x15);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new Size(0x197, 0x15d);
+            this.groupBox1.TabIndex = 10;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "اطلاعات دانشجو";
+            this.label6.AutoSize = true;
+            this.label6.Location = new Point(0x132, 270);
+            this.label6.Name = "label6";
+            this.label6.Size = new Size(30, 13);
+            this.label6.TabIndex = 13;
+            this.label6.Text = "آدرس";
+            this.txtAddress.Location = new Point(0x3d, 0x107);
+            this.txtAddress.Multiline = true;
+            this.txtAddress.Name = "txtAddress";
+            this.txtAddress.Size = new Size(0xef, 0x44);
+            this.txtAddress.TabIndex = 14;
+            this.label5.AutoSize = true;
+            this.label5.Location = new Point(0x132, 0xea);
+            this.label5.Name = "label5";
+            this.label5.Size = new Size(0x20, 13);
+            this.label5.TabIndex = 11;
+            this.label5.Text = "تلفن :";
+            this.txtTel.Location = new Point(0xa5, 0xe5);
+            this.txtTel.Name = "txtTel";
+            this.txtTel.Size = new Size(0x87, 20);
+            this.txtTel.TabIndex = 12;
+            this.cmbreshte.FormattingEnabled = true;
+            this.cmbreshte.Items.AddRange(new object[] { "فوق دیپلم", "لیسانس", "فوق لیسانس", "دکتری" });
+            this.cmbreshte.Location = new Point(0xa5, 0xc2);
+            this.cmbreshte.Name = "cmbreshte";
+            this.cmbreshte.Size = new Size(0x87, 0x15);
+            this.cmbreshte.TabIndex = 10;
+            this.btnok.Location = new Point(0x75, 0x192);
+            this.btnok.Name = "btnok";
+            this.btnok.Size = new Size(0x4b, 0x17);
+            this.btnok.TabIndex = 11;
+            this.btnok.Text = "تایید";
+            this.btnok.UseVisualStyleBackColor = true;
+            this.btnok.Click += new EventHandler(this.btnok_Click);
+            this.btncancel.Location = new Point(0x24, 0x192);
+            this.btncancel.Name = "btncancel";
+            this.btncancel.Size = new Size(0x4b, 0x17);
+            this.btncancel.TabIndex = 12;
+            this.btncancel.Text = "انصراف";
+            this.btncancel.UseVisualStyleBackColor = true;
+            this.btncancel.Click += new EventHandler(this.btncancel_Click);
+            this.label7.AutoSize = true;
+            this.label7.Location = new Point(0x132, 0x31);
+            this.label7.Name = "label7";
+            this.label7.Size = new Size(0x57, 13);
+            this.label7.TabIndex = 15;
+            this.label7.Text = "شماره دانشجوئی";
+            this.txtstid.Location = new Point(0xa5, 0x2e);
+            this.txtstid.Name = "txtstid";
+            this.txtstid.Size = new Size(0x87, 20);
+            this.txtstid.TabIndex = 0x10;
+            base.AutoScaleDimensions = new SizeF(6f, 13f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            base.ClientSize = new Size(0x1f3, 0x1c5);
+            base.Controls.Add(this.btncancel);
+            base.Controls.Add(this.btnok);
+            base.Controls.Add(this.groupBox1);
+            base.Name = "personInfo";
+            base.RightToLeft = RightToLeft.Yes;
+            this.Text = "ورود اطلاعات دانشجو";
+            base.Load += new EventHandler(this.personInfo_Load);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            base.ResumeLayout(false);
+        }
+    }
+}
