@@ -1,0 +1,46 @@
+using System.Data;
+using System.Data.SqlClient;
+using Xunit;
+
+namespace dormitory.Tests
+{
+    public class PersonInfoTests
+    {
+        private static DataTable Rows(long stdid)
+        {
+            return new DataBaseB().SelectFunc("select name, iid, fathername, feild, tel, Address from person where stdid=@stdid", new SqlParameter("@stdid", stdid));
+        }
+
+        private static string[] Enter(string stdid, string name)
+        {
+            personInfo form = new personInfo();
+            form.Show();
+            Ui.Type(form, "txtstid", stdid);
+            Ui.Type(form, "txtname", name);
+            Ui.Type(form, "txtiid", "1234");
+            Ui.Type(form, "txtfathername", "رضا");
+            Ui.Type(form, "cmbreshte", "لیسانس");
+            Ui.Type(form, "txtTel", "021-555");
+            Ui.Type(form, "txtAddress", "تهران");
+            string[] shown = Ui.Press(form, "btnok").ToArray();
+            form.Close();
+            return shown;
+        }
+
+        [Fact]
+        public void AStudentLandsInPerson()
+        {
+            Assert.Equal(new[] { "اطلاعات ثبت شد" }, Enter("9100000001", "علی o'Neil"));
+            Assert.Equal(new object[] { "علی o'Neil", "1234", "رضا", "لیسانس", "021-555", "تهران" }, Rows(9100000001).Rows[0].ItemArray);
+        }
+
+        [Theory]
+        [InlineData("9100000002", "")]
+        [InlineData("91x", "حسن")]
+        public void AnEmptyNameOrATextStudentNumberIsRefused(string stdid, string name)
+        {
+            Assert.Equal(new[] { "نام و شماره شناسنامه را وارد نمایید" }, Enter(stdid, name));
+            Assert.Empty(new DataBaseB().SelectFunc("select * from person where name=@name or stdid=9100000002", new SqlParameter("@name", "حسن")).Rows);
+        }
+    }
+}
