@@ -20,8 +20,7 @@ namespace dormitory
         private void btnok_Click(object sender, EventArgs e)
         {
             dsVoroodKhorooj ds = new dsVoroodKhorooj();
-            // Load converts each value to the typed column by name; Merge would refuse a result whose
-            // column types differ (the SQL Server stand-in sends an empty table's columns as text).
+            // Load matches the typed columns by name and converts each value to the column's type.
             ds.Enter_Exit.Load(this.db.SelectFunc("select id, idperson, enDate, enTime, exDate, exTime from Enter_Exit").CreateDataReader());
             ds.person.Load(this.db.SelectFunc("select id, name from person").CreateDataReader());
             CrystalReport1 report = new CrystalReport1();

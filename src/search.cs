@@ -43,12 +43,12 @@ namespace dormitory
             this.dataGridView1 = new DataGridView();
             base.SuspendLayout();
             this.label1.AutoSize = true;
-            this.label1.Location = new Point(480, 23);
+            this.label1.Location = new Point(455, 23);
             this.label1.Text = "نام یا شماره دانشجوئی";
-            this.txtsearch.Location = new Point(330, 20);
+            this.txtsearch.Location = new Point(310, 20);
             this.txtsearch.Name = "txtsearch";
             this.txtsearch.Size = new Size(135, 20);
-            this.btnok.Location = new Point(240, 18);
+            this.btnok.Location = new Point(220, 18);
             this.btnok.Name = "btnok";
             this.btnok.Size = new Size(75, 23);
             this.btnok.Text = "جستجو";

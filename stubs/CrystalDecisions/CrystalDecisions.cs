@@ -83,7 +83,7 @@ namespace CrystalDecisions.Windows.Forms
                 foreach (DataTable table in report.DataSet.Tables)
                 {
                     TabPage page = new TabPage(table.TableName);
-                    page.Controls.Add(new DataGridView { Dock = DockStyle.Fill, DataSource = table, ReadOnly = true });
+                    page.Controls.Add(new DataGridView { Dock = DockStyle.Fill, DataSource = table, ReadOnly = true, AllowUserToAddRows = false });
                     TabPages.Add(page);
                 }
             }
