@@ -55,11 +55,11 @@ namespace dormitory.Tests
         {
             Given.Student(9200000005, "قبلی");
             editPerson form = Given.Open(new editPerson(), "txtstid=9200000005");
-            Assert.Empty(Given.Press(form, "btnfind"));
+            Assert.Empty(Ui.Press(form, "btnfind"));
             Assert.Equal("قبلی", Ui.Find<TextBox>(form, "txtname").Text);
             // The other boxes go back to the database as the find loaded them.
             Ui.Type(form, "txtname", "بعدی");
-            Assert.Equal(new[] { Given.Saved }, Given.Press(form));
+            Assert.Equal(new[] { Given.Saved }, Ui.Press(form));
             form.Close();
             Assert.Equal(new[] { "بعدی|11|پدر|لیسانس|021|تهران" }, Given.Rows("select name, iid, fathername, feild, tel, Address from person where stdid=@p0", 9200000005L));
         }

@@ -58,16 +58,11 @@ namespace dormitory.Tests
             return form;
         }
 
-        public static string[] Press(Form form, string button = "btnok")
-        {
-            return Ui.Press(form, button).ToArray();
-        }
-
         /// <summary>Opens the form, types the pairs, presses btnok, closes it and returns the messages.</summary>
         public static string[] Enter(Form form, params string[] pairs)
         {
             Open(form, pairs);
-            string[] shown = Press(form);
+            string[] shown = Ui.Press(form);
             form.Close();
             return shown;
         }

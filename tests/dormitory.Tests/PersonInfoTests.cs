@@ -13,18 +13,7 @@ namespace dormitory.Tests
 
         private static string[] Enter(string stdid, string name)
         {
-            personInfo form = new personInfo();
-            form.Show();
-            Ui.Type(form, "txtstid", stdid);
-            Ui.Type(form, "txtname", name);
-            Ui.Type(form, "txtiid", "1234");
-            Ui.Type(form, "txtfathername", "رضا");
-            Ui.Type(form, "cmbreshte", "لیسانس");
-            Ui.Type(form, "txtTel", "021-555");
-            Ui.Type(form, "txtAddress", "تهران");
-            string[] shown = Ui.Press(form, "btnok").ToArray();
-            form.Close();
-            return shown;
+            return Given.Enter(new personInfo(), "txtstid=" + stdid, "txtname=" + name, "txtiid=1234", "txtfathername=رضا", "cmbreshte=لیسانس", "txtTel=021-555", "txtAddress=تهران");
         }
 
         [Fact]

@@ -26,28 +26,28 @@ namespace dormitory.Tests
             Assert.Equal(new[] { Given.Saved }, Given.Enter(new vorod_khoroj(), "txtstid=9300000001", "txtroomno=930", "txtenYear=1402", "txtexYear=1406"));
 
             roomReport rooms = Given.Open(new roomReport(), "txtroomno=930");
-            Assert.Empty(Given.Press(rooms));
+            Assert.Empty(Ui.Press(rooms));
             Assert.Equal(new[] { "هم اتاق|9300000002|1400|1404", "ساکن|9300000001|1402|1406" }, Given.Grid(rooms));
 
             HamOtaghi mates = Given.Open(new HamOtaghi(), "txtstid=9300000002");
-            Assert.Empty(Given.Press(mates));
+            Assert.Empty(Ui.Press(mates));
             Assert.Equal(new[] { "ساکن|9300000001" }, Given.Grid(mates));
             mates.Close();
 
             report whole = Given.Open(new report(), "txtstid=9300000001");
-            Assert.Empty(Given.Press(whole));
+            Assert.Empty(Ui.Press(whole));
             Assert.Equal(new[] { "930|1402|1406|" }, Given.Grid(whole, "gridrooms"));
             whole.Close();
 
             print printed = Given.Open(new print());
-            Assert.Empty(Given.Press(printed));
+            Assert.Empty(Ui.Press(printed));
             DataSet data = ((ReportDocument)Ui.Find<CrystalReportViewer>(printed, "crystalReportViewer1").ReportSource).DataSet;
             Assert.Single(data.Tables["person"].Select("name = 'ساکن'"));
             printed.Close();
 
             Assert.Equal(new[] { Given.Saved }, Given.Enter(new TahvilOtagh(), "txtstid=9300000001"));
             Assert.Equal(new[] { Given.Today }, Given.Rows("select v.tahvil from vorod_khoroj v join person p on p.id=v.idperson where p.stdid=9300000001"));
-            Assert.Empty(Given.Press(rooms));
+            Assert.Empty(Ui.Press(rooms));
             Assert.Equal(new[] { "هم اتاق|9300000002|1400|1404" }, Given.Grid(rooms));
             rooms.Close();
         }
@@ -64,7 +64,7 @@ namespace dormitory.Tests
             Given.Run("insert into zamen(idperson, name, tel, Address) select id, 'پدر', '0911', 'یزد'" + both);
             Given.Run("insert into takhalofat(idperson, tdate, sharh) select id, '1401/02/04', 'دیر آمد'" + both);
             report form = Given.Open(new report(), "txtstid=9300000003");
-            Assert.Empty(Given.Press(form));
+            Assert.Empty(Ui.Press(form));
             Assert.StartsWith("پرونده|11|پدر|لیسانس|021|تهران|9300000003|", Given.Grid(form, "gridperson").Single());
             Assert.Equal(new[] { "1401/02/03|08:00|1401/02/03|18:00" }, Given.Grid(form, "gridhours"));
             Assert.Equal(new[] { "کتری" }, Given.Grid(form, "gridmotoaleghat"));
@@ -82,10 +82,10 @@ namespace dormitory.Tests
             Hours(9300000005, "1401/05/02");
             string first = "اول|9300000004|1401/05/01|08:00|1401/05/01|18:00";
             generalreport form = Given.Open(new generalreport(), "txtstid=9300000004");
-            Assert.Empty(Given.Press(form));
+            Assert.Empty(Ui.Press(form));
             Assert.Equal(new[] { first }, Given.Grid(form));
             Ui.Type(form, "txtstid", "");
-            Assert.Empty(Given.Press(form));
+            Assert.Empty(Ui.Press(form));
             Assert.Contains(first, Given.Grid(form));
             Assert.Contains("دوم|9300000005|1401/05/02|08:00|1401/05/02|18:00", Given.Grid(form));
             form.Close();
@@ -98,7 +98,7 @@ namespace dormitory.Tests
             Hours(9300000006, Given.Today);
             Hours(9300000006, "1390/01/05");
             MonthlyReport form = Given.Open(new MonthlyReport());
-            Assert.Empty(Given.Press(form));
+            Assert.Empty(Ui.Press(form));
             Assert.Equal(new[] { "ماهانه|9300000006|" + Given.Today + "|08:00|" + Given.Today + "|18:00" }, Given.Grid(form).Where(r => r.Contains("9300000006")));
             form.Close();
         }
@@ -108,10 +108,10 @@ namespace dormitory.Tests
         {
             Given.Student(9300000007, "جوینده یابنده");
             search form = Given.Open(new search(), "txtsearch=9300000007");
-            Assert.Empty(Given.Press(form));
+            Assert.Empty(Ui.Press(form));
             Assert.Equal(new[] { "جوینده یابنده|9300000007|11|پدر|لیسانس|021|تهران" }, Given.Grid(form));
             Ui.Type(form, "txtsearch", "یابنده");
-            Assert.Empty(Given.Press(form));
+            Assert.Empty(Ui.Press(form));
             Assert.Equal(new[] { "جوینده یابنده|9300000007|11|پدر|لیسانس|021|تهران" }, Given.Grid(form));
             form.Close();
         }

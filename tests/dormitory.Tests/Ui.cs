@@ -20,7 +20,7 @@ namespace dormitory.Tests
             Find<Control>(form, name).Text = text;
         }
 
-        public static List<string> Press(Form form, string button)
+        public static string[] Press(Form form, string button = "btnok")
         {
             List<string> shown = new List<string>();
             using (Timer timer = new Timer { Interval = 20 })
@@ -40,7 +40,7 @@ namespace dormitory.Tests
                 timer.Start();
                 Find<Button>(form, button).PerformClick();
             }
-            return shown;
+            return shown.ToArray();
         }
 
         private static IEnumerable<Form> OpenForms()
