@@ -590,7 +590,7 @@ namespace dormitory
                         case 1605:
                             result += "l";
                             break;
-                        case 161:
+                        case 1606:
                             result += "K";
                             break;
                         case 1608:

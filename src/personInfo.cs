@@ -72,6 +72,7 @@ namespace dormitory
                 this.txtiid.Text = text2;
                 this.cmbreshte.Text = text2;
                 this.txtfathername.Text = text2;
+                this.txtstid.Text = text2;
             }
             else
             {

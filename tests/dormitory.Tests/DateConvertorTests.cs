@@ -64,7 +64,7 @@ namespace dormitory.Tests
         public void DigitsGoToFarsiAndBack()
         {
             Assert.Equal("\u06F1\u06F4\u06F0\u06F2/a", DateConvertor.ChangeToFarsi("1402/a"));
-            Assert.Equal("1402/hF", DateConvertor.TextFarsiToEnglish("\u06F1\u06F4\u06F0\u06F2/\u0627\u0628\u06CC"));
+            Assert.Equal("1402/hFK", DateConvertor.TextFarsiToEnglish("\u06F1\u06F4\u06F0\u06F2/\u0627\u0628\u06CC\u0646"));
         }
     }
 }

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
+using System.Windows.Forms;
 using Xunit;
 
 namespace dormitory.Tests
@@ -11,16 +12,24 @@ namespace dormitory.Tests
             return new DataBaseB().SelectFunc("select name, iid, fathername, feild, tel, Address from person where stdid=@stdid", new SqlParameter("@stdid", stdid));
         }
 
+        private static string[] Pairs(string stdid, string name)
+        {
+            return new[] { "txtstid=" + stdid, "txtname=" + name, "txtiid=1234", "txtfathername=رضا", "cmbreshte=لیسانس", "txtTel=021-555", "txtAddress=تهران" };
+        }
+
         private static string[] Enter(string stdid, string name)
         {
-            return Given.Enter(new personInfo(), "txtstid=" + stdid, "txtname=" + name, "txtiid=1234", "txtfathername=رضا", "cmbreshte=لیسانس", "txtTel=021-555", "txtAddress=تهران");
+            return Given.Enter(new personInfo(), Pairs(stdid, name));
         }
 
         [Fact]
-        public void AStudentLandsInPerson()
+        public void AStudentLandsInPersonAndEveryFieldClearsForTheNext()
         {
-            Assert.Equal(new[] { "اطلاعات ثبت شد" }, Enter("9100000001", "علی o'Neil"));
+            personInfo form = Given.Open(new personInfo(), Pairs("9100000001", "علی o'Neil"));
+            Assert.Equal(new[] { "اطلاعات ثبت شد" }, Ui.Press(form));
             Assert.Equal(new object[] { "علی o'Neil", "1234", "رضا", "لیسانس", "021-555", "تهران" }, Rows(9100000001).Rows[0].ItemArray);
+            Assert.Equal(new[] { "", "", "" }, new[] { Ui.Find<TextBox>(form, "txtstid").Text, Ui.Find<TextBox>(form, "txtname").Text, Ui.Find<TextBox>(form, "txtAddress").Text });
+            form.Close();
         }
 
         [Theory]
