@@ -53,26 +53,22 @@ namespace dormitory
             long studentId;
             // Name, ID and student number must be non-empty, and the trimmed student number must
             // parse as a long. Non-numeric or out-of-range input goes to the else branch.
-            if ((((this.txtiid.Text != "") && (this.txtname.Text != "")) && (this.txtstid.Text != "")) && long.TryParse(this.txtstid.Text.Trim(), out studentId))
+            if (this.txtiid.Text != "" && this.txtname.Text != "" && this.txtstid.Text != "" && long.TryParse(this.txtstid.Text.Trim(), out studentId))
             {
                 // The student number is written unquoted, as the parsed long. Every other field is
                 // a quoted text literal.
-                object[] objArray1 = new object[] {
-                    "insert into person(name,iid,fathername,feild,tel, Address,stdid) values ('", SqlText(this.txtname.Text), "','", SqlText(this.txtiid.Text), "','", SqlText(this.txtfathername.Text), "','", SqlText(this.cmbreshte.Text), "' , '", SqlText(this.txtTel.Text), "' , '", SqlText(this.txtAddress.Text),
-                    "',", studentId, ")"
-                 };
-                this.db.InsertFunc(string.Concat(objArray1));
+                this.db.InsertFunc("insert into person(name,iid,fathername,feild,tel, Address,stdid) values ('" + SqlText(this.txtname.Text) + "','" + SqlText(this.txtiid.Text) + "','" + SqlText(this.txtfathername.Text)
+                    + "','" + SqlText(this.cmbreshte.Text) + "' , '" + SqlText(this.txtTel.Text) + "' , '" + SqlText(this.txtAddress.Text) + "'," + studentId + ")");
                 MessageBox.Show("اطلاعات ثبت شد", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // Fields are cleared only after InsertFunc returns, so an insert that throws
                 // leaves the entries in place.
-                string text2 = "";
-                this.txtTel.Text = text2;
-                this.txtAddress.Text = text2;
-                this.txtname.Text = text2;
-                this.txtiid.Text = text2;
-                this.cmbreshte.Text = text2;
-                this.txtfathername.Text = text2;
-                this.txtstid.Text = text2;
+                this.txtTel.Text = "";
+                this.txtAddress.Text = "";
+                this.txtname.Text = "";
+                this.txtiid.Text = "";
+                this.cmbreshte.Text = "";
+                this.txtfathername.Text = "";
+                this.txtstid.Text = "";
             }
             else
             {
