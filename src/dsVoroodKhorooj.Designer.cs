@@ -91,9 +91,9 @@ namespace dormitory
         {
             BeginInit();
             InitClass();
-            CollectionChangeEventHandler schemaChangedHandler1 = SchemaChanged;
-            Tables.CollectionChanged += schemaChangedHandler1;
-            Relations.CollectionChanged += schemaChangedHandler1;
+            CollectionChangeEventHandler schemaChangedHandler = SchemaChanged;
+            Tables.CollectionChanged += schemaChangedHandler;
+            Relations.CollectionChanged += schemaChangedHandler;
             EndInit();
         }
 
